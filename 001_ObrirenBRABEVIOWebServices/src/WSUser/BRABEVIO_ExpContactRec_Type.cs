@@ -1,0 +1,25 @@
+namespace Obriren.BRABEVIO.WebServices.WSUser {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:BRABEVIOWebService.User")]
+    public partial class BRABEVIO_ExpContactRec_Type : BRABEVIO_Base_Type {
+        
+        private ExpContactRec[] retRecSetField;
+        
+        /// <remarks/>
+        public ExpContactRec[] RetRecSet {
+            get {
+                return this.retRecSetField;
+            }
+            set {
+                this.retRecSetField = value;
+            }
+        }
+    }
+}
