@@ -485,4 +485,464 @@ namespace Obriren.BRABEVIO.WebServices.WSUser
             get { RaiseExceptionIfNecessary(); return (BRABEVIO_Bool_Type)results[0]; }
         }
     }
+
+    public delegate void GetUserContactCompletedEventHandler(object sender, GetUserContactCompletedEventArgs e);
+
+    public delegate void GetUserContactByRitsIdCompletedEventHandler(object sender, GetUserContactByRitsIdCompletedEventArgs e);
+
+    public delegate void IsSAMgrCompletedEventHandler(object sender, IsSAMgrCompletedEventArgs e);
+
+    public delegate void GetUserPropertiesCompletedEventHandler(object sender, GetUserPropertiesCompletedEventArgs e);
+
+    public delegate void CreateADUserCompletedEventHandler(object sender, CreateADUserCompletedEventArgs e);
+
+    public delegate void CreateADFunctionalAccountCompletedEventHandler(object sender, CreateADFunctionalAccountCompletedEventArgs e);
+
+    public delegate void GetUserOUCompletedEventHandler(object sender, GetUserOUCompletedEventArgs e);
+
+    public delegate void GetUserOUByDomainCompletedEventHandler(object sender, GetUserOUByDomainCompletedEventArgs e);
+
+    public delegate void ResetPasswordCompletedEventHandler(object sender, ResetPasswordCompletedEventArgs e);
+
+    public delegate void ResetPasswordByDomainCompletedEventHandler(object sender, ResetPasswordByDomainCompletedEventArgs e);
+
+    public delegate void ResetPasswordSSOCompletedEventHandler(object sender, ResetPasswordSSOCompletedEventArgs e);
+
+    public delegate void SetOCSAttribsCompletedEventHandler(object sender, SetOCSAttribsCompletedEventArgs e);
+
+    public delegate void SetPasswordNeverExpiredCompletedEventHandler(object sender, SetPasswordNeverExpiredCompletedEventArgs e);
+
+    public delegate void SetAccountEnableCompletedEventHandler(object sender, SetAccountEnableCompletedEventArgs e);
+
+    public delegate void GetEmployeeByPrimaryLoginIdCompletedEventHandler(object sender, GetEmployeeByPrimaryLoginIdCompletedEventArgs e);
+
+    public class GetEmployeeByPrimaryLoginIdCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetEmployeeByPrimaryLoginIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_EmpRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_EmpRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetEmployeeByRitsIdCompletedEventHandler(object sender, GetEmployeeByRitsIdCompletedEventArgs e);
+
+    public class GetEmployeeByRitsIdCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetEmployeeByRitsIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_EmpRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_EmpRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetEmployeeBySoeIdCompletedEventHandler(object sender, GetEmployeeBySoeIdCompletedEventArgs e);
+
+    public class GetEmployeeBySoeIdCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetEmployeeBySoeIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_EmpRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_EmpRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void ValidateRitsNameCompletedEventHandler(object sender, ValidateRitsNameCompletedEventArgs e);
+
+    public class ValidateRitsNameCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal ValidateRitsNameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_RitsNameRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_RitsNameRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void ValidateUserNameCompletedEventHandler(object sender, ValidateUserNameCompletedEventArgs e);
+
+    public class ValidateUserNameCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal ValidateUserNameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_SoeNameRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_SoeNameRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetAccountsByCreatorCompletedEventHandler(object sender, GetAccountsByCreatorCompletedEventArgs e);
+
+    public class GetAccountsByCreatorCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetAccountsByCreatorCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_AccountRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_AccountRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void FindUserCompletedEventHandler(object sender, FindUserCompletedEventArgs e);
+
+    public class FindUserCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FindUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_FindUserRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_FindUserRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void FindUserByNameCompletedEventHandler(object sender, FindUserByNameCompletedEventArgs e);
+
+    public class FindUserByNameCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FindUserByNameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_FindUserRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_FindUserRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void FindUserByRITSIdCompletedEventHandler(object sender, FindUserByRITSIdCompletedEventArgs e);
+
+    public class FindUserByRITSIdCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FindUserByRITSIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_FindUserRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_FindUserRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void FindUserBySOEIdCompletedEventHandler(object sender, FindUserBySOEIdCompletedEventArgs e);
+
+    public class FindUserBySOEIdCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FindUserBySOEIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_FindUserRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_FindUserRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void FindUserByGeIdCompletedEventHandler(object sender, FindUserByGeIdCompletedEventArgs e);
+
+    public class FindUserByGeIdCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FindUserByGeIdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_FindUserRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_FindUserRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetUserDistributionListsCompletedEventHandler(object sender, GetUserDistributionListsCompletedEventArgs e);
+
+    public class GetUserDistributionListsCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetUserDistributionListsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_UserDLRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_UserDLRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetUserGroupMembershipCompletedEventHandler(object sender, GetUserGroupMembershipCompletedEventArgs e);
+
+    public class GetUserGroupMembershipCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetUserGroupMembershipCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_UserGroupRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_UserGroupRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetUserGroupMembershipCountCompletedEventHandler(object sender, GetUserGroupMembershipCountCompletedEventArgs e);
+
+    public class GetUserGroupMembershipCountCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetUserGroupMembershipCountCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_Int_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_Int_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetExtensionAttributesCompletedEventHandler(object sender, GetExtensionAttributesCompletedEventArgs e);
+
+    public class GetExtensionAttributesCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetExtensionAttributesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_UserExtensionAttributesRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_UserExtensionAttributesRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetUserOCSPropertiesCompletedEventHandler(object sender, GetUserOCSPropertiesCompletedEventArgs e);
+
+    public class GetUserOCSPropertiesCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetUserOCSPropertiesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_UserOCSPropRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_UserOCSPropRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetResetSupportDomainCompletedEventHandler(object sender, GetResetSupportDomainCompletedEventArgs e);
+
+    public class GetResetSupportDomainCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetResetSupportDomainCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_ResetSupportDomain_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_ResetSupportDomain_Type)results[0]; }
+        }
+    }
+
+    public delegate void SetUnlockAcctCompletedEventHandler(object sender, SetUnlockAcctCompletedEventArgs e);
+
+    public class SetUnlockAcctCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal SetUnlockAcctCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_Bool_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_Bool_Type)results[0]; }
+        }
+    }
+
+    public delegate void SetUserAttributeCompletedEventHandler(object sender, SetUserAttributeCompletedEventArgs e);
+
+    public class SetUserAttributeCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal SetUserAttributeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_Bool_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_Bool_Type)results[0]; }
+        }
+    }
+
+    public delegate void DeleteUserCompletedEventHandler(object sender, DeleteUserCompletedEventArgs e);
+
+    public class DeleteUserCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal DeleteUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_Bool_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_Bool_Type)results[0]; }
+        }
+    }
+
+    public delegate void SetUnlockAcctSSOCompletedEventHandler(object sender, SetUnlockAcctSSOCompletedEventArgs e);
+
+    public class SetUnlockAcctSSOCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal SetUnlockAcctSSOCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_Bool_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_Bool_Type)results[0]; }
+        }
+    }
+
+    public delegate void FindUserByPrimaryLoginCompletedEventHandler(object sender, FindUserByPrimaryLoginCompletedEventArgs e);
+
+    public class FindUserByPrimaryLoginCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal FindUserByPrimaryLoginCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_FindUserRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_FindUserRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetUserMailBoxStatusCMPCompletedEventHandler(object sender, GetUserMailBoxStatusCMPCompletedEventArgs e);
+
+    public class GetUserMailBoxStatusCMPCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetUserMailBoxStatusCMPCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_UserMailBoxRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_UserMailBoxRec_Type)results[0]; }
+        }
+    }
+
+    public delegate void GetACEObjectForUserCompletedEventHandler(object sender, GetACEObjectForUserCompletedEventArgs e);
+
+    public class GetACEObjectForUserCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal GetACEObjectForUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public BRABEVIO_ACEPropRec_Type Result
+        {
+            get { RaiseExceptionIfNecessary(); return (BRABEVIO_ACEPropRec_Type)results[0]; }
+        }
+    }
 }
