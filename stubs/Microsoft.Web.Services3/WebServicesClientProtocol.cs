@@ -157,6 +157,8 @@ namespace Microsoft.Web.Services3.Security.Tokens
     }
 }
 
-namespace Microsoft.Web.Services3.Design { }
-namespace Microsoft.Web.Services3.Messaging { }
-namespace Microsoft.Web.Services3.Security.Utility { }
+// ZaltaRa imports these namespaces and uses nothing in them; a namespace reaches another assembly
+// only with a type in it.
+namespace Microsoft.Web.Services3.Design { internal class Unused { } }
+namespace Microsoft.Web.Services3.Messaging { internal class Unused { } }
+namespace Microsoft.Web.Services3.Security.Utility { internal class Unused { } }

@@ -12,8 +12,6 @@ using System.Web.Services;
 using Obriren.BRABEVIO.WebServices;
 using Obriren.BRABEVIO.WebServices.WSUser;
 using Obriren.BRABEVIO.WebServices.WSComputer;
-using Obriren.BRABEVIO.WebServices.WSServer;
-using Obriren.BRABEVIO.WebServices.WSNode;
 using Obriren.BRABEVIO.WebServices.WSGroup;
 using Obriren.BRABEVIO.WebServices.WSX509Certificate;
 
