@@ -3,6 +3,7 @@
 // the proxy's own result types, and works on the in-memory DirectoryStore. Only the operations
 // that this project's jobs call are served.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web.Services;
 using U = Obriren.BRABEVIO.WebServices.WSUser;
@@ -143,6 +144,55 @@ namespace BRABEVIOServices
         public U.BRABEVIO_Bool_Type ResetPasswordSSO(string SOEId, string Domain, ref string Password, string TicketRef, string ApproverID, string TicketSystem, int bOption)
         {
             lock (Gate) return Reset(SOEId, Domain, ref Password);
+        }
+
+        /// <summary>The expiring-contact records of the contractors created here, numbered by SEQ.</summary>
+        private static readonly List<U.ExpContactRec> Contacts = new List<U.ExpContactRec>();
+
+        /// <summary>The contractor form of CreateADUser: creates the account and its contact record.</summary>
+        [WebMethod]
+        public U.BRABEVIO_Bool_Type CreateADUser1(string Department, string Email, string FirstName, string GEID, string LastName, string ManagerAlertEMail, string ManagerAlertPhone, string ManagerCeidRitsId, string OUName, string Phone, string NewContractorId, string RequestDomain, string[] DistributionLists, out string NewCPAccount)
+        {
+            lock (Gate)
+            {
+                NewCPAccount = null;
+                DirObject domain = Domain(RequestDomain), ou = Container(OUName);
+                if (domain == null) return Fail("Domain " + RequestDomain + " does not exist");
+                if (ou == null || DomainOf(ou) != domain) return Fail("OU " + OUName + " does not exist in " + domain.Name);
+                string[] names = DistributionLists ?? new string[0];
+                DirObject[] lists = names.Select(l => Of("group", l) ?? Find(InDomain("group", domain.Name), o => o.Name, l, true, 1).FirstOrDefault()).ToArray();
+                if (lists.Contains(null)) return Fail("Distribution list " + names[Array.IndexOf(lists, null)] + " does not exist in " + domain.Name);
+                string why = Create("user", string.IsNullOrEmpty(NewContractorId) ? "c" + (20001 + Contacts.Count) : NewContractorId, ou.Dn, out DirObject account);
+                if (why != null) return Fail(why);
+                account.FirstName = FirstName; account.LastName = LastName; account.GeId = GEID; account.Email = Email; account.Password = NewPassword();
+                foreach (DirObject list in lists) list.Members.Add(account);
+                Contacts.Add(new U.ExpContactRec
+                {
+                    SEQ = (Contacts.Count + 1).ToString(), Guid = account.Guid, newCPAccount = account.Name, TransType = "New", FileDate = DateTime.UtcNow.ToString("yyyy-MM-dd"),
+                    Department = Department, Email = Email, FirstName = FirstName, GEID = GEID, LastName = LastName, ManagerAlertEMail = ManagerAlertEMail,
+                    ManagerAlertPhone = ManagerAlertPhone, ManagerCeidRitsId = ManagerCeidRitsId, OUName = OUName, Phone = Phone,
+                });
+                NewCPAccount = account.Name;
+                return Answer(true, "Contractor " + account.Dn + " created");
+            }
+        }
+
+        [WebMethod]
+        public U.BRABEVIO_ExpContactRec_Type GetUserContactByGEID(string GEID)
+        {
+            lock (Gate) return ContactsWhere(c => c.GEID == GEID);
+        }
+
+        [WebMethod]
+        public U.BRABEVIO_ExpContactRec_Type GetUserContactByRitsId(string RitsId)
+        {
+            lock (Gate) return ContactsWhere(c => c.ManagerCeidRitsId == RitsId);
+        }
+
+        private static U.BRABEVIO_ExpContactRec_Type ContactsWhere(Func<U.ExpContactRec, bool> match)
+        {
+            U.ExpContactRec[] found = Contacts.Where(match).ToArray();
+            return new U.BRABEVIO_ExpContactRec_Type { Status = true, RetRecSet = found, RetNumber = found.Length, RetValueListLen = found.Length, retDescription = found.Length + " contacts", UpdateUtcTime = DateTime.UtcNow };
         }
 
         private static U.BRABEVIO_Bool_Type Reset(string user, string domain, ref string password)

@@ -192,7 +192,7 @@ namespace TestCIMSADW
                        try
                        {
                            this.ws = new WSUser();
-                           // The twelfth argument is always string.Empty, whatever was entered at
+                           // The eleventh argument is always string.Empty, whatever was entered at
                            // prompt 9. DistGroupName and startDate are not sent to the service
                            // either.
                            BRABEVIO_Bool_Type BRABEVIO_BoolType = ws.CreateADUser(deptname, emailname, firstname, geidname, lastName,
@@ -382,7 +382,8 @@ namespace TestCIMSADW
             
             // All arguments are fixed test values, so repeated runs try to create the same
             // functional account.
-            BRABEVIO_Bool_Type BRABEVIO_boolType = ws.CreateADFunctionalAccount("ExampleCorp", "FunctionalAccountTest", "Alex", "TestOU", "u10001", "u10001@mail.example");
+            string password = "u10001@mail.example";
+            BRABEVIO_Bool_Type BRABEVIO_boolType = ws.CreateADFunctionalAccount("ExampleCorp", "FunctionalAccountTest", "Alex", "TestOU", "u10001", ref password);
             Console.WriteLine("The Result is: " + BRABEVIO_boolType.retBoolean);
         }
 
@@ -407,7 +408,7 @@ namespace TestCIMSADW
         public void GetUserPropertiesByDomain()
         {
             this.ws = new WSUser();
-            BRABEVIO_UserPropRec_Type BRABEVIO_UserPropRec_Type = ws.GetUserProperties("u10001", "M014");
+            BRABEVIO_UserPropRec_Type BRABEVIO_UserPropRec_Type = ws.GetUserProperties(ws.FindUser("u10001", "M014", "1", "1").RetRecSet[0].Guid);
             // RetRecSet is a single UserPropRec, not an array. A null record throws here, before
             // anything is printed.
             Console.WriteLine("Swith to each value to see the results!!!" + BRABEVIO_UserPropRec_Type.RetRecSet.Created);
@@ -417,7 +418,7 @@ namespace TestCIMSADW
         public void IsSAMgr()
         {
             this.ws = new WSUser();
-            BRABEVIO_Bool_Type BRABEVIO_Bool_Type = ws.IsSAMgr("u10002");
+            BRABEVIO_Bool_Type BRABEVIO_Bool_Type = ws.IsSAMgr("u10002", "");
             Console.WriteLine("Value: " + BRABEVIO_Bool_Type.retBoolean);
         }
 
@@ -463,23 +464,25 @@ namespace TestCIMSADW
 
            
             this.ws = new WSUser();
+            string password = "";
+            string userDn = "";
             switch (_case)
             {
                  //  ResetPassword
                 case 1:
-                    BRABEVIO_Bool_Type recType1 = ws.ResetPassword("u10003");
+                    BRABEVIO_Bool_Type recType1 = ws.ResetPassword("u10003", ref password, "", "", "", 0, ref userDn);
                     Console.WriteLine("Value: " + recType1.retBoolean);
                     break;
                 // ResetPasswordByDomain
                 case 2:
                     string userId1 = ConsoleEx.ReadLine("Please Input Sam account name:");
                     string userDomain = ConsoleEx.ReadLine("Please Input Domain name:");
-                    BRABEVIO_Bool_Type recTyple2 = ws.ResetPasswordByDomain(userId1, userDomain);
+                    BRABEVIO_Bool_Type recTyple2 = ws.ResetPasswordByDomain(userId1, userDomain, ref password, "", "", "", 0);
                     Console.WriteLine("Value:" + recTyple2.retBoolean + "  " + recTyple2.retDescription);
                     break;
                 // resetPasswordSSO       
                 case 3:
-                    BRABEVIO_Bool_Type recType3 = ws.ResetPasswordSSO("u10003");
+                    BRABEVIO_Bool_Type recType3 = ws.ResetPasswordSSO("u10003", "", ref password, "", "", "", 0);
                     Console.WriteLine("The result is:" + recType3.retBoolean + "" + recType3.retDescription);
                     break;
                 default:
@@ -496,7 +499,7 @@ namespace TestCIMSADW
             this.ws = new WSUser();
             // setPasswordNeverExpired
 
-            BRABEVIO_Bool_Type recType = ws.SetPasswordNeverExpired("u10002", false);
+            BRABEVIO_Bool_Type recType = ws.SetPasswordNeverExpired("u10002", false, "", "", "");
             Console.WriteLine("Password: " + recType.retBoolean);
         }
 
@@ -505,9 +508,8 @@ namespace TestCIMSADW
         public void EnableADUser()
         {
             this.ws = new WSUser();
-            // The numeric argument 2 and "Test" are passed as they stand. The service decides what
-            // they select.
-            BRABEVIO_Bool_Type recType = ws.SetAccountEnable("u10002", 2, "Test");
+            // Any number but 0 enables, as in Common.SetAccountStatus; "Test" is the ticket reference.
+            BRABEVIO_Bool_Type recType = ws.SetAccountEnable("u10002", true, "Test", "", "");
             Console.WriteLine("Enable User or Not: " + recType.retBoolean);
         }
     }

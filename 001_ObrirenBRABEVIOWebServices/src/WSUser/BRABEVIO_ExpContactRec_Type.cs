@@ -12,6 +12,10 @@ namespace Obriren.BRABEVIO.WebServices.WSUser {
         
         private ExpContactRec[] retRecSetField;
         
+        private int retNumberField;
+        
+        private string retDescriptionField;
+        
         /// <remarks/>
         public ExpContactRec[] RetRecSet {
             get {
@@ -19,6 +23,26 @@ namespace Obriren.BRABEVIO.WebServices.WSUser {
             }
             set {
                 this.retRecSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int RetNumber {
+            get {
+                return this.retNumberField;
+            }
+            set {
+                this.retNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string retDescription {
+            get {
+                return this.retDescriptionField;
+            }
+            set {
+                this.retDescriptionField = value;
             }
         }
     }

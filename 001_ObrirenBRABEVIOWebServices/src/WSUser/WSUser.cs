@@ -83,6 +83,13 @@ namespace Obriren.BRABEVIO.WebServices.WSUser {
         
         private System.Threading.SendOrPostCallback GetACEObjectForUserOperationCompleted;
         
+        /// <summary>The id of the account that the last contractor CreateADUser created.</summary>
+        public string rSet;
+        
+        /// <summary>The host comes from the program's config, appSettings key BRABEVIOHost.</summary>
+        public WSUser() : this(System.Configuration.ConfigurationManager.AppSettings["BRABEVIOHost"]) {
+        }
+        
         public WSUser(string serverName) {
 			if (!string.IsNullOrEmpty(serverName)) {
 				this.Url = serverName.Trim() + "/cmuserX509/user.asmx"; 
@@ -286,6 +293,14 @@ namespace Obriren.BRABEVIO.WebServices.WSUser {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:BRABEVIOWebService.User/GetUserContactByGEID", RequestNamespace="urn:BRABEVIOWebService.User", ResponseNamespace="urn:BRABEVIOWebService.User", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BRABEVIO_ExpContactRec_Type GetUserContactByGEID(string GEID) {
+            object[] results = this.Invoke("GetUserContactByGEID", new object[] {
+                        GEID});
+            return ((BRABEVIO_ExpContactRec_Type)(results[0]));
+        }
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:BRABEVIOWebService.User/IsSAMgr", RequestNamespace="urn:BRABEVIOWebService.User", ResponseNamespace="urn:BRABEVIOWebService.User", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BRABEVIO_Bool_Type IsSAMgr(string SaSoeid, string ObjectGuid) {
             object[] results = this.Invoke("IsSAMgr", new object[] {
@@ -426,6 +441,33 @@ namespace Obriren.BRABEVIO.WebServices.WSUser {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CreateADUserCompleted(this, new CreateADUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.WebMethodAttribute(MessageName="CreateADUser1")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:BRABEVIOWebService.User/CreateADUser1", RequestElementName="CreateADUser1", RequestNamespace="urn:BRABEVIOWebService.User", ResponseElementName="CreateADUser1Response", ResponseNamespace="urn:BRABEVIOWebService.User", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BRABEVIO_Bool_Type CreateADUser(string Department, string Email, string FirstName, string GEID, string LastName, string ManagerAlertEMail, string ManagerAlertPhone, string ManagerCeidRitsId, string OUName, string Phone, string NewContractorId, string RequestDomain, string[] DistributionLists, out string NewCPAccount) {
+            object[] results = this.Invoke("CreateADUser1", new object[] {
+                        Department,
+                        Email,
+                        FirstName,
+                        GEID,
+                        LastName,
+                        ManagerAlertEMail,
+                        ManagerAlertPhone,
+                        ManagerCeidRitsId,
+                        OUName,
+                        Phone,
+                        NewContractorId,
+                        RequestDomain,
+                        DistributionLists});
+            NewCPAccount = ((string)(results[1]));
+            return ((BRABEVIO_Bool_Type)(results[0]));
+        }
+        
+        /// <summary>Creates a contractor's account and keeps its id in rSet.</summary>
+        public BRABEVIO_Bool_Type CreateADUser(string Department, string Email, string FirstName, string GEID, string LastName, string ManagerAlertEMail, string ManagerAlertPhone, string ManagerCeidRitsId, string OUName, string Phone, string NewContractorId, string RequestDomain, string[] DistributionLists) {
+            return this.CreateADUser(Department, Email, FirstName, GEID, LastName, ManagerAlertEMail, ManagerAlertPhone, ManagerCeidRitsId, OUName, Phone, NewContractorId, RequestDomain, DistributionLists, out this.rSet);
         }
         
         /// <remarks/>
