@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# Serves the stand-in BRABEVIO web services with fastcgi-mono-server4 behind nginx on
-# 127.0.0.1:$BRABEVIO_PORT (8080 when unset) until it is stopped, then stops both.
+# Serves the stand-in BRABEVIO web services, and the DropDownTest page under /dropdown/, with
+# fastcgi-mono-server4 behind nginx on 127.0.0.1:$BRABEVIO_PORT (8080 when unset) until it is
+# stopped, then stops both.
 # It puts the test certificate (CN=BRABEVIOTest) with its key into Mono's store first.
 # Run ./build.sh before it.
 set -euo pipefail
@@ -46,7 +47,7 @@ pids=()
 stop() { kill "${pids[@]}" 2>/dev/null || true; wait 2>/dev/null || true; }
 trap stop EXIT
 trap 'exit 0' INT TERM
-fastcgi-mono-server4 /applications=/:"$root/stubs/BRABEVIO" /socket=tcp:127.0.0.1:$fastcgi > "$run/fastcgi.log" 2>&1 &
+fastcgi-mono-server4 /applications=/:"$root/stubs/BRABEVIO",/dropdown:"$root/002_DropDownTest/src" /socket=tcp:127.0.0.1:$fastcgi > "$run/fastcgi.log" 2>&1 &
 pids+=($!)
 nginx -c "$run/nginx.conf" &
 pids+=($!)

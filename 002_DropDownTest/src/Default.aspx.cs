@@ -15,6 +15,7 @@ namespace DropDownTest
     {
         protected HtmlForm form1;
         protected Label Label1;
+        protected WebDropDown WebDropDown1;
 
         /// <summary>
         /// Runs on every request, postbacks included, since nothing here checks IsPostBack.
