@@ -3,6 +3,7 @@
 // carry X509 tokens and, when asked, a wsse:Security header with an XML signature over the body.
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
@@ -22,7 +23,7 @@ namespace Microsoft.Web.Services3
 
         protected override XmlWriter GetWriterForMessage(SoapClientMessage message, int bufferSize)
         {
-            MessageSignature signature = RequestSoapContext.Security.Elements.Find(e => e != null);
+            MessageSignature signature = RequestSoapContext.Security.Elements.FirstOrDefault();
             if (signature == null)
                 return base.GetWriterForMessage(message, bufferSize);
             return new SigningWriter(message.Stream, signature.SigningToken.Certificate);
