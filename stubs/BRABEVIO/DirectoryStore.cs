@@ -63,7 +63,7 @@ namespace BRABEVIOServices
             foreach (DirObject group in Objects) group.Members.Remove(o);
         }
 
-        private static bool Same(string a, string b) => string.Equals(a?.Trim(), b?.Trim(), StringComparison.OrdinalIgnoreCase);
+        public static bool Same(string a, string b) => string.Equals(a?.Trim(), b?.Trim(), StringComparison.OrdinalIgnoreCase);
 
         public static DirObject ByDn(string dn) => Objects.FirstOrDefault(o => Same(o.Dn, dn));
 
@@ -95,6 +95,9 @@ namespace BRABEVIOServices
             IEnumerable<DirObject> found = objects.Where(o => exact ? Same(name(o), p) : name(o).StartsWith(p, StringComparison.OrdinalIgnoreCase));
             return (maxRows > 0 ? found.Take(maxRows) : found).ToList();
         }
+
+        /// <summary>The object of a kind whose name equals the given one in a domain ("" for any).</summary>
+        public static DirObject Named(string kind, string name, string domain) => Find(InDomain(kind, domain), o => o.Name, name, true, 1).FirstOrDefault();
 
         /// <summary>Creates a user, group or computer under an OU unless its name is taken in that domain; the answer says why it could not.</summary>
         public static string Create(string kind, string name, string parent, out DirObject created)

@@ -160,7 +160,7 @@ namespace BRABEVIOServices
                 if (domain == null) return Fail("Domain " + RequestDomain + " does not exist");
                 if (ou == null || DomainOf(ou) != domain) return Fail("OU " + OUName + " does not exist in " + domain.Name);
                 string[] names = DistributionLists ?? new string[0];
-                DirObject[] lists = names.Select(l => Of("group", l) ?? Find(InDomain("group", domain.Name), o => o.Name, l, true, 1).FirstOrDefault()).ToArray();
+                DirObject[] lists = names.Select(l => Of("group", l) ?? Named("group", l, domain.Name)).ToArray();
                 if (lists.Contains(null)) return Fail("Distribution list " + names[Array.IndexOf(lists, null)] + " does not exist in " + domain.Name);
                 string why = Create("user", string.IsNullOrEmpty(NewContractorId) ? "c" + (20001 + Contacts.Count) : NewContractorId, ou.Dn, out DirObject account);
                 if (why != null) return Fail(why);
@@ -222,7 +222,7 @@ namespace BRABEVIOServices
         {
             lock (Gate)
             {
-                bool exists = Find(InDomain("group", reqDomain), o => o.Name, groupName, true, 1).Any();
+                bool exists = Named("group", groupName, reqDomain) != null;
                 return Answer(exists, "Group " + groupName + (exists ? " exists" : " does not exist") + " in " + reqDomain);
             }
         }
@@ -265,7 +265,7 @@ namespace BRABEVIOServices
         {
             lock (Gate)
             {
-                DirObject g = Find(InDomain("group", DomainDn), o => o.Name, GroupCn, true, 1).FirstOrDefault();
+                DirObject g = Named("group", GroupCn, DomainDn);
                 return g == null ? Fail("Group " + GroupCn + " does not exist in " + DomainDn) : Result(SetAttribute(g, AttributeName, AttributeValue, isReplace), AttributeName + " of " + g.Dn + " set");
             }
         }
@@ -364,7 +364,7 @@ namespace BRABEVIOServices
         {
             lock (Gate)
             {
-                DirObject c = Find(InDomain("computer", DomainDn), o => o.Name, ComputerCn, true, 1).FirstOrDefault();
+                DirObject c = Named("computer", ComputerCn, DomainDn);
                 return Result(c == null ? "Computer " + ComputerCn + " does not exist in " + DomainDn : SetAttribute(c, AttributeName, AttributeValue, isReplace), AttributeName + " set");
             }
         }
@@ -379,7 +379,7 @@ namespace BRABEVIOServices
             lock (Gate)
             {
                 DirObject o = new[] { "user", "group", "computer" }.SelectMany(kind => InDomain(kind, Domain))
-                    .FirstOrDefault(x => string.Equals(x.Name, SamAccountName, StringComparison.OrdinalIgnoreCase) || (x.Kind == "computer" && string.Equals(x.Name + "$", SamAccountName, StringComparison.OrdinalIgnoreCase)));
+                    .FirstOrDefault(x => Same(x.Name, SamAccountName) || (x.Kind == "computer" && Same(x.Name + "$", SamAccountName)));
                 string why = o == null ? SamAccountName + " not found in " + Domain : null;
                 return new M.BRABEVIO_String_Type { Status = o != null, RetString = o?.Guid, FailReason = why, retDescription = why, UpdateUtcTime = DateTime.UtcNow };
             }
