@@ -18,15 +18,16 @@ namespace DropDownTest
         protected WebDropDown WebDropDown1;
 
         /// <summary>
-        /// Runs on every request, postbacks included, since nothing here checks IsPostBack.
+        /// Fills the list on the first request; postbacks keep it in view state.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (IsPostBack) return;
              // Inserting at explicit indexes keeps the blank entry first, ahead of the two sample
              // items.
              WebDropDown1.Items.Insert(0, new DropDownItem() { Text = "", Value = "" ,Selected=true});
-            WebDropDown1.Items.Insert(1, new DropDownItem() { Text = "Item1", Value = "Item1",Selected=true } );
-            WebDropDown1.Items.Insert(2, new DropDownItem() { Text = "Item2", Value = "Item2",Selected=true  });
+            WebDropDown1.Items.Insert(1, new DropDownItem() { Text = "Item1", Value = "Item1" } );
+            WebDropDown1.Items.Insert(2, new DropDownItem() { Text = "Item2", Value = "Item2" });
              // Makes the blank entry at index 0 the active one.
              WebDropDown1.ActiveItemIndex = 0;
         }

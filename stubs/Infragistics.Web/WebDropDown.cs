@@ -2,6 +2,7 @@
 // serves. It holds only what DropDownTest uses: a Web Forms control that renders its items as an
 // HTML select, posts the page back when the choice changes and then raises SelectionChanged.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Web;
@@ -24,9 +25,10 @@ namespace Infragistics.Web.UI.ListControls
     public delegate void DropDownSelectionChangedEventHandler(object sender, DropDownSelectionChangedEventArgs e);
 
     /// <summary>
-    /// Items are not kept between requests: the page adds them on each load. The index the user
-    /// chose comes back with the postback, and the index shown last is kept in view state, so a
-    /// postback that carries another index is a change.
+    /// Like the control it stands in for, it keeps its items in view state, so a page adds them
+    /// once. A single-select list shows and reports its last selected item, as a browser's select
+    /// does. The index the user chose comes back with the postback; one other than the selected
+    /// item's is a change, which selects that item alone.
     /// </summary>
     public class WebDropDown : WebControl, IPostBackDataHandler
     {
@@ -36,16 +38,13 @@ namespace Infragistics.Web.UI.ListControls
 
         public int ActiveItemIndex { get; set; }
 
-        public DropDownItem SelectedItem => ShownIndex >= 0 && ShownIndex < Items.Count ? Items[ShownIndex] : null;
+        public DropDownItem SelectedItem => Items.FindLast(i => i.Selected);
 
         public event DropDownSelectionChangedEventHandler SelectionChanged;
 
-        private int ShownIndex => chosen >= 0 ? chosen : ActiveItemIndex;
-
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
-            if (!int.TryParse(postCollection[postDataKey], out chosen)) chosen = -1;
-            return chosen != (int)(ViewState["Shown"] ?? -1);
+            return int.TryParse(postCollection[postDataKey], out chosen) && chosen != Items.FindLastIndex(i => i.Selected);
         }
 
         public void RaisePostDataChangedEvent()
@@ -54,17 +53,24 @@ namespace Infragistics.Web.UI.ListControls
             SelectionChanged?.Invoke(this, new DropDownSelectionChangedEventArgs());
         }
 
+        protected override void LoadViewState(object savedState)
+        {
+            base.LoadViewState(savedState);
+            foreach (Triplet item in (ArrayList)ViewState["Items"] ?? new ArrayList())
+                Items.Add(new DropDownItem { Text = (string)item.First, Value = (string)item.Second, Selected = (bool)item.Third });
+        }
+
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            ViewState["Shown"] = ShownIndex;
+            ViewState["Items"] = new ArrayList(Items.ConvertAll(i => new Triplet(i.Text, i.Value, i.Selected)));
         }
 
         protected override void Render(HtmlTextWriter writer)
         {
             writer.Write("<select name=\"" + UniqueID + "\" id=\"" + ClientID + "\" onchange=\"this.form.submit()\">");
             for (int i = 0; i < Items.Count; i++)
-                writer.Write("<option value=\"" + i + "\"" + (i == ShownIndex ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(Items[i].Text) + "</option>");
+                writer.Write("<option value=\"" + i + "\"" + (Items[i].Selected ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(Items[i].Text) + "</option>");
             writer.Write("</select>");
         }
     }
