@@ -15,9 +15,11 @@ namespace Security.Tests
             "../../../../001_ObrirenBRABEVIOWebServices/src/TestCIMSADW/bin/Debug/net48/TestCIMSADW.exe"));
 
         /// <summary>Types the lines at the harness's prompts, then a number off its menu, and returns what it printed.</summary>
-        private static string Run(params string[] lines)
+        private static string Run(params string[] lines) => Run(Harness, lines);
+
+        private static string Run(string exe, string[] lines)
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Harness + "\"") { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
             using (Process harness = Process.Start(start))
             {
                 harness.StandardInput.Write(string.Join("\n", lines) + "\n0\n");
@@ -52,6 +54,21 @@ namespace Security.Tests
             Assert.Contains("GetUserContactByRits:1 contacts1", output);
             Assert.Contains("newCpAccount==" + account + "\n", output);
             Assert.Contains("managerCeidRistId==" + manager + "\n", output);
+        }
+
+        [Fact]
+        public void CreateContractorThatFailsToReachTheServiceIsReportedAsFailed()
+        {
+            string copy = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Unique("TestCIMSADW"))).FullName;
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Harness)))
+                File.Copy(file, Path.Combine(copy, Path.GetFileName(file)));
+            string config = Path.Combine(copy, "TestCIMSADW.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace(Url, Url + "/unserved"));
+            string output = Run(Path.Combine(copy, "TestCIMSADW.exe"), new[] { Contractor(Unique("R"), DateTime.Today.ToString("yyyy-MM-dd")) });
+            Directory.Delete(copy, true);
+
+            Assert.Contains("CreateADUser:\n", output);
+            Assert.DoesNotContain("CreateADUser successful", output);
         }
 
         [Fact]

@@ -26,7 +26,7 @@ namespace TestCIMSADW
                 Console.WriteLine("9. ADPassword               :");
                 Console.WriteLine("10. ADPasswordNeverExpired  :");
                 Console.WriteLine("11. EnableADUser            :");
-                int _select = Convert.ToInt32(Console.ReadLine());
+                int.TryParse(Console.ReadLine(), out int _select);
                 switch (_select)
                 {
                     case 1:

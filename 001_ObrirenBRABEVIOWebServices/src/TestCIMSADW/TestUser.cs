@@ -129,10 +129,13 @@ namespace TestCIMSADW
             if (requestType != null)
             {
 
-                // Convert.ToDateTime throws FormatException on an empty or unparsable start date,
-                // and nothing here catches it. Only the date parts are compared, so today's date
-                // passes and yesterday's is rejected.
-                if (DateTime.Now.Date > Convert.ToDateTime(startDate).Date)
+                // An empty or unparsable start date is rejected. Only the date parts are compared,
+                // so today's date passes and yesterday's is rejected.
+                if (!DateTime.TryParse(startDate, out DateTime start))
+                {
+                    Console.WriteLine("StartDate is not a date");
+                }
+                else if (DateTime.Now.Date > start.Date)
                 {
                     Console.WriteLine("StartDate can't be earlier than today");
                 }
@@ -140,6 +143,7 @@ namespace TestCIMSADW
                 {
                   
                         string res = "";
+                        bool created = false;
 
                        if (string.IsNullOrEmpty(SecUsrDL1) == false)
                        {
@@ -200,6 +204,7 @@ namespace TestCIMSADW
                                                                OUName, phoneName, string.Empty, RequestDomain, dlList);
 
                            res = BRABEVIO_BoolType.retDescription + "," + BRABEVIO_BoolType.retBoolean;
+                           created = BRABEVIO_BoolType.retBoolean;
                        }
                        catch(Exception ex)
                        {
@@ -207,15 +212,12 @@ namespace TestCIMSADW
                        }
 
                        // This runs after the try block, so if the WSUser constructor threw, ws is
-                       // null and this line throws NullReferenceException. If only the call
-                       // failed, wwk still takes rSet from the proxy.
-                       wwk = ws.rSet;
+                       // null and wwk is null too. If only the call failed, wwk still takes rSet
+                       // from the proxy.
+                       wwk = ws?.rSet;
               
-                       // The success test only looks for the text "False" in "description,flag".
-                       // An exception leaves res empty, which is reported as successful. A
-                       // description that contains "False" is reported as failed even when the
-                       // flag is True.
-                       if (res.IndexOf("False") >= 0)
+                       // Success is the returned flag alone; an exception leaves it false.
+                       if (!created)
                        {
                            Console.WriteLine("CreateADUser:" + res);
                            res = "False";
@@ -434,9 +436,8 @@ namespace TestCIMSADW
                 Console.WriteLine("1. Reset Password          :");
                 Console.WriteLine("2. Reset Password By Domain:");
                 Console.WriteLine("3. Reset Password SSO      :");
-                // Convert.ToInt32 throws on non-numeric input and ends the menu with an exception.
-                // Any number other than 1 to 3 exits the loop.
-                int _select2 = Convert.ToInt32(Console.ReadLine());
+                // Non-numeric input counts as 0. Any number other than 1 to 3 exits the loop.
+                int.TryParse(Console.ReadLine(), out int _select2);
                 switch (_select2)
                 {
                     case 1:
