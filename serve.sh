@@ -47,7 +47,7 @@ pids=()
 stop() { kill "${pids[@]}" 2>/dev/null || true; wait 2>/dev/null || true; }
 trap stop EXIT
 trap 'exit 0' INT TERM
-fastcgi-mono-server4 /applications=/:"$root/stubs/BRABEVIO",/dropdown:"$root/002_DropDownTest/src" /socket=tcp:127.0.0.1:$fastcgi > "$run/fastcgi.log" 2>&1 &
+fastcgi-mono-server4 /applications=/:"$root/stubs/BRABEVIO",/dropdown:"$root/DropDownTest/src" /socket=tcp:127.0.0.1:$fastcgi > "$run/fastcgi.log" 2>&1 &
 pids+=($!)
 nginx -c "$run/nginx.conf" &
 pids+=($!)

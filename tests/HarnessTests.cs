@@ -12,7 +12,7 @@ namespace Security.Tests
     public class HarnessTests
     {
         private static readonly string Harness = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
-            "../../../../001_ObrirenBRABEVIOWebServices/src/TestCIMSADW/bin/Debug/net48/TestCIMSADW.exe"));
+            "../../../../ObrirenBRABEVIOWebServices/src/TestCIMSADW/bin/Debug/net48/TestCIMSADW.exe"));
 
         /// <summary>Types the lines at the harness's prompts, then a number off its menu, and returns what it printed.</summary>
         private static string Run(params string[] lines) => Run(Harness, lines);
