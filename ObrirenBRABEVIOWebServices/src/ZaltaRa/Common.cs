@@ -495,7 +495,7 @@ namespace ZaltaRa
         public static String AddMembers(String sBRABEVIOHost, String sX509Name, String sParent, String[] arMembers)
         {
             // Check each call to the BRABEVIO Web Service to see if it returned a success result.
-            String aaaResult = "99";
+            String returnResult = "99";
 
             // Since BRABEVIO fails with more than 50 memberships in a single request, holds all arMembers and breaks them into chunks of 50 to pass to BRABEVIO.
             WSGroup oWS = new WSGroup(sBRABEVIOHost);
@@ -528,20 +528,20 @@ namespace ZaltaRa
                         // Each successful batch overwrites the result with "0", so "0" means every
                         // batch so far succeeded. Batches sent before a failure stay applied;
                         // nothing here undoes them.
-                        aaaResult = "0";
+                        returnResult = "0";
                     }
                     else
                     {
                         if (response.retDescription != null)
                         {
-                            aaaResult = "Failure during batch " + iBatchCounter + ": " + response.retDescription;
+                            returnResult = "Failure during batch " + iBatchCounter + ": " + response.retDescription;
                         }
                         else
                         {
-                            aaaResult = "Failure during batch " + iBatchCounter + ": Call to BRABEVIO .AddGroupMembership returned false and .retDescription was null";
+                            returnResult = "Failure during batch " + iBatchCounter + ": Call to BRABEVIO .AddGroupMembership returned false and .retDescription was null";
                         }
                         // Don't try to send any more requests to BRABEVIO if the previous response had an error.
-                        return aaaResult;
+                        return returnResult;
                     }
                 }
             }
@@ -550,10 +550,10 @@ namespace ZaltaRa
                 // iBatchCounter holds the number of the batch that was being sent, or 0 if the
                 // exception came before the first batch. A null arMembers throws here and is
                 // reported as batch 0.
-                aaaResult = "Failure during batch " + iBatchCounter + ": Exception: " + x.Message;
+                returnResult = "Failure during batch " + iBatchCounter + ": Exception: " + x.Message;
             }
 
-            return aaaResult;
+            return returnResult;
         }
 
         //remove member to group
@@ -602,7 +602,7 @@ namespace ZaltaRa
         public static String RemoveMembers(String sBRABEVIOHost, String sX509Name, String sParent, String[] arMembers)
         {
             // Check each call to the BRABEVIO Web Service to see if it returned a success result.
-            String aaaResult = "99";
+            String returnResult = "99";
 
             // Since BRABEVIO fails with more than 50 memberships in a single request, holds all arMembers and breaks them into chunks of 50 to pass to BRABEVIO.
             WSGroup oWS = new WSGroup(sBRABEVIOHost);
@@ -630,20 +630,20 @@ namespace ZaltaRa
                     {
                         // As in AddMembers, earlier removals stay applied when a later batch
                         // fails; only "0" after the loop means every batch succeeded.
-                        aaaResult = "0";
+                        returnResult = "0";
                     }
                     else
                     {
                         if (response.retDescription != null)
                         {
-                            aaaResult = "Failure during batch " + iBatchCounter + ": " + response.retDescription;
+                            returnResult = "Failure during batch " + iBatchCounter + ": " + response.retDescription;
                         }
                         else
                         {
-                            aaaResult = "Failure during batch " + iBatchCounter + ": Call to BRABEVIO .RemoveGroupMembership returned false and .retDescription was null";
+                            returnResult = "Failure during batch " + iBatchCounter + ": Call to BRABEVIO .RemoveGroupMembership returned false and .retDescription was null";
                         }
                         // Don't try to send any more requests to BRABEVIO if the previous response had an error.
-                        return aaaResult;
+                        return returnResult;
                     }
                 }
             }
@@ -651,10 +651,10 @@ namespace ZaltaRa
             {
                 // The batch number is the batch in flight when the exception was thrown, or 0 if
                 // it was thrown before the loop started.
-                aaaResult = "Failure during batch " + iBatchCounter + ": Exception: " + x.Message;
+                returnResult = "Failure during batch " + iBatchCounter + ": Exception: " + x.Message;
             }
 
-            return aaaResult;
+            return returnResult;
         }
 
         public static string MoveComputer(string sBRABEVIOHost, string sX509Name, string sComputerDN, string sDestinationOU)
