@@ -10,7 +10,7 @@ namespace TestCIMSADW
         public static void Main(string[] args)
         {
             TestUser test = new TestUser();
-            int a = 1;
+            int running = 1;
             Console.WriteLine("[********    Test CIMSADW User Service********]");
 
             do
@@ -26,8 +26,8 @@ namespace TestCIMSADW
                 Console.WriteLine("9. ADPassword               :");
                 Console.WriteLine("10. ADPasswordNeverExpired  :");
                 Console.WriteLine("11. EnableADUser            :");
-                int.TryParse(Console.ReadLine(), out int _select);
-                switch (_select)
+                int.TryParse(Console.ReadLine(), out int choice);
+                switch (choice)
                 {
                     case 1:
                         Console.WriteLine("CreateContractor returned: " + test.CreateContractor());
@@ -63,10 +63,10 @@ namespace TestCIMSADW
                         test.EnableADUser();
                         break;
                     default:
-                        a = 0;
+                        running = 0;
                         break;
                 }
-            } while (a == 1);
+            } while (running == 1);
         }
     }
 }

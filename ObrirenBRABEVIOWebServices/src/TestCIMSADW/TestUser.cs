@@ -21,7 +21,7 @@ namespace TestCIMSADW
         public string CreateContractor()
         {
          
-            string wwk = "";
+            string newCPAccount = "";
 
             string[] dlList = new string[] { };
             string[] distList = new string[] { };
@@ -88,37 +88,27 @@ namespace TestCIMSADW
             // "A", "", "B" gives { "A", "B" }.
             if (string.IsNullOrEmpty(SecUsrDL1)==false)
             {
-                string[] n1 = { SecUsrDL1 };
-                string[] n2 = dlList.Concat(n1).ToArray();
-                dlList = n2;
+                dlList = dlList.Concat(new[] { SecUsrDL1 }).ToArray();
             }
 
             if (string.IsNullOrEmpty(SecUsrDL2) == false)
             {
-                string[] n1 = { SecUsrDL2 };
-                string[] n2 = dlList.Concat(n1).ToArray();
-                dlList = n2;
+                dlList = dlList.Concat(new[] { SecUsrDL2 }).ToArray();
             }
 
             if (string.IsNullOrEmpty(SecUsrDL3) == false)
             {
-                string[] n1 = { SecUsrDL3 };
-                string[] n2 = dlList.Concat(n1).ToArray();
-                dlList = n2;
+                dlList = dlList.Concat(new[] { SecUsrDL3 }).ToArray();
             }
 
             if (string.IsNullOrEmpty(SecUsrDL4) == false)
             {
-                string[] n1 = { SecUsrDL4 };
-                string[] n2 = dlList.Concat(n1).ToArray();
-                dlList = n2;
+                dlList = dlList.Concat(new[] { SecUsrDL4 }).ToArray();
             }
 
             if (string.IsNullOrEmpty(SecUsrDL5) == false)
             {
-                string[] n1 = { SecUsrDL5 };
-                string[] n2 = dlList.Concat(n1).ToArray();
-                dlList = n2;
+                dlList = dlList.Concat(new[] { SecUsrDL5 }).ToArray();
             }
                 
 
@@ -148,44 +138,34 @@ namespace TestCIMSADW
                        if (string.IsNullOrEmpty(SecUsrDL1) == false)
                        {
                         
-                           string[] n1 = { SecUsrDL1 };
-                           string[] n2 = distList.Concat(n1).ToArray();
-                           distList = n2;
+                           distList = distList.Concat(new[] { SecUsrDL1 }).ToArray();
                           
                        }
 
                        if (string.IsNullOrEmpty(SecUsrDL2) == false)
                        {
                           
-                           string[] n1 = { SecUsrDL2 };
-                           string[] n2 = distList.Concat(n1).ToArray();
-                           distList = n2;
+                           distList = distList.Concat(new[] { SecUsrDL2 }).ToArray();
                            
                        }
 
                        if (string.IsNullOrEmpty(SecUsrDL3) == false)
                        {
-                           string[] n1 = { SecUsrDL3 };
-                           string[] n2 = distList.Concat(n1).ToArray();
-                           distList = n2;
+                           distList = distList.Concat(new[] { SecUsrDL3 }).ToArray();
                        
                        }
 
                        if (string.IsNullOrEmpty(SecUsrDL4) == false)
                        {
                           
-                           string[] n1 = { SecUsrDL4 };
-                           string[] n2 = distList.Concat(n1).ToArray();
-                           distList = n2;
+                           distList = distList.Concat(new[] { SecUsrDL4 }).ToArray();
                            
                        }
 
                        if (string.IsNullOrEmpty(SecUsrDL5) == false)
                        {
                        
-                           string[] n1 = { SecUsrDL5 };
-                           string[] n2 = distList.Concat(n1).ToArray();
-                           distList = n2;
+                           distList = distList.Concat(new[] { SecUsrDL5 }).ToArray();
                           
                        }
                        // dlList is replaced by distList, which is built from the same five inputs
@@ -199,12 +179,12 @@ namespace TestCIMSADW
                            // The eleventh argument is always string.Empty, whatever was entered at
                            // prompt 9. DistGroupName and startDate are not sent to the service
                            // either.
-                           BRABEVIO_Bool_Type BRABEVIO_BoolType = ws.CreateADUser(deptname, emailname, firstname, geidname, lastName,
+                           BRABEVIO_Bool_Type recType = ws.CreateADUser(deptname, emailname, firstname, geidname, lastName,
                                                                ManagerAlertEMail, ManagerAlertPhone, ManagerCeidRitsId,
                                                                OUName, phoneName, string.Empty, RequestDomain, dlList);
 
-                           res = BRABEVIO_BoolType.retDescription + "," + BRABEVIO_BoolType.retBoolean;
-                           created = BRABEVIO_BoolType.retBoolean;
+                           res = recType.retDescription + "," + recType.retBoolean;
+                           created = recType.retBoolean;
                        }
                        catch(Exception ex)
                        {
@@ -212,9 +192,9 @@ namespace TestCIMSADW
                        }
 
                        // This runs after the try block, so if the WSUser constructor threw, ws is
-                       // null and wwk is null too. If only the call failed, wwk still takes rSet
-                       // from the proxy.
-                       wwk = ws?.rSet;
+                       // null and newCPAccount is null too. If only the call failed, newCPAccount
+                       // still takes rSet from the proxy.
+                       newCPAccount = ws?.rSet;
               
                        // Success is the returned flag alone; an exception leaves it false.
                        if (!created)
@@ -233,7 +213,7 @@ namespace TestCIMSADW
 
             // This returns the proxy's rSet value, not the success result. It returns "" when the
             // start date is rejected.
-            return wwk;
+            return newCPAccount;
         }
 
         // getUserContactByGEID
@@ -242,64 +222,41 @@ namespace TestCIMSADW
             // The id is fixed, so this lookup always queries the same employee id.
             string geid = "000";
             this.ws = new WSUser();
-            BRABEVIO_ExpContactRec_Type BRABEVIO_ExpContactRec_Type = ws.GetUserContactByGEID(geid);
+            BRABEVIO_ExpContactRec_Type recType = ws.GetUserContactByGEID(geid);
 
             // Records are listed only when RetNumber is zero or greater. A negative RetNumber
             // prints nothing. A null RetRecSet would throw in the foreach.
-            if (BRABEVIO_ExpContactRec_Type.RetNumber >= 0)
+            if (recType.RetNumber >= 0)
             {
-                Console.WriteLine("GetUserContactByRITS return:" + BRABEVIO_ExpContactRec_Type.retDescription);
+                Console.WriteLine("GetUserContactByRITS return:" + recType.retDescription);
 
                 int i = 0;
-                foreach (ExpContactRec rec in BRABEVIO_ExpContactRec_Type.RetRecSet)
+                foreach (ExpContactRec rec in recType.RetRecSet)
                 {
-                    string s0 = rec.SEQ;
-                    string s1 = rec.ContactClass;
-                    string s2 = rec.Department;
-                    string s3 = rec.DisplayInGAL;
-                    string s4 = rec.Email;
-                    string s5 = rec.EmployeeType;
-                    string s6 = rec.ExpirationDate;
-                    string s7 = rec.FileDate;
-                    string s8 = rec.FileLocationPath;
-                    string s9 = rec.FirstName;
-                    string s10 = rec.GEID;
-                    string s11 = rec.LastName;
-                    string s12 = rec.ManagerAlertEMail;
-                    string s13 = rec.ManagerAlertPhone;
-                    string s14 = rec.ManagerCeidRitsId;
-                    string s15 = rec.newCPAccount;
-                    string s16 = rec.OUName;
-                    string s17 = rec.Phone;
-                    string s18 = rec.SourceDataKeyValue;
-                    string s19 = rec.StartDate;
-                    string s20 = rec.TransType;
-                    string s21 = rec.UserType;
-
                     // i++ runs after concatenation, so numbering starts at 0 and only the first
                     // line of each record carries the index.
-                    Console.WriteLine(i++ + " SEQ: " + s0);
-                    Console.WriteLine("Contact Class: " + s1);
-                    Console.WriteLine("Department: " + s2);
-                    Console.WriteLine("Display IN GAL: " + s3);
-                    Console.WriteLine("Email: " + s4);
-                    Console.WriteLine("EmployeeType: " + s5);
-                    Console.WriteLine("Expiration Date: " + s6);
-                    Console.WriteLine("File Date: " + s7);
-                    Console.WriteLine("File Location Path: " + s8);
-                    Console.WriteLine("First Name: " + s9);
-                    Console.WriteLine("GEID: " + s10);
-                    Console.WriteLine("Last Name: " + s11);
-                    Console.WriteLine("Manager Alert Email: " + s12);
-                    Console.WriteLine("Manager Call Phone: " + s13);
-                    Console.WriteLine("Manager Ceid Rits Id: " + s14);
-                    Console.WriteLine("New CP Account: " + s15);
-                    Console.WriteLine("OU Name: " + s16);
-                    Console.WriteLine("Phone: " + s17);
-                    Console.WriteLine("SourceDataKeyValue: " + s18);
-                    Console.WriteLine("StartDate: " + s19);
-                    Console.WriteLine("TransType: " + s20);
-                    Console.WriteLine("User Type: " + s21);
+                    Console.WriteLine(i++ + " SEQ: " + rec.SEQ);
+                    Console.WriteLine("Contact Class: " + rec.ContactClass);
+                    Console.WriteLine("Department: " + rec.Department);
+                    Console.WriteLine("Display IN GAL: " + rec.DisplayInGAL);
+                    Console.WriteLine("Email: " + rec.Email);
+                    Console.WriteLine("EmployeeType: " + rec.EmployeeType);
+                    Console.WriteLine("Expiration Date: " + rec.ExpirationDate);
+                    Console.WriteLine("File Date: " + rec.FileDate);
+                    Console.WriteLine("File Location Path: " + rec.FileLocationPath);
+                    Console.WriteLine("First Name: " + rec.FirstName);
+                    Console.WriteLine("GEID: " + rec.GEID);
+                    Console.WriteLine("Last Name: " + rec.LastName);
+                    Console.WriteLine("Manager Alert Email: " + rec.ManagerAlertEMail);
+                    Console.WriteLine("Manager Call Phone: " + rec.ManagerAlertPhone);
+                    Console.WriteLine("Manager Ceid Rits Id: " + rec.ManagerCeidRitsId);
+                    Console.WriteLine("New CP Account: " + rec.newCPAccount);
+                    Console.WriteLine("OU Name: " + rec.OUName);
+                    Console.WriteLine("Phone: " + rec.Phone);
+                    Console.WriteLine("SourceDataKeyValue: " + rec.SourceDataKeyValue);
+                    Console.WriteLine("StartDate: " + rec.StartDate);
+                    Console.WriteLine("TransType: " + rec.TransType);
+                    Console.WriteLine("User Type: " + rec.UserType);
                     
                 }
             }
@@ -310,13 +267,13 @@ namespace TestCIMSADW
         {
             int res = -1;
 
-            string rist = ConsoleEx.ReadLine("Enter Rits Id:");
+            string ritsId = ConsoleEx.ReadLine("Enter Rits Id:");
             // An empty or null id skips the call entirely. The method returns true in every case,
             // and res is assigned but never returned.
-            if (!string.IsNullOrEmpty(rist))
+            if (!string.IsNullOrEmpty(ritsId))
             {
                 this.ws = new WSUser();
-                BRABEVIO_ExpContactRec_Type recType = this.ws.GetUserContactByRitsId(rist);
+                BRABEVIO_ExpContactRec_Type recType = this.ws.GetUserContactByRitsId(ritsId);
                 res = recType.RetNumber;
 
                 Console.WriteLine("GetUserContactByRits:" + recType.retDescription + recType.RetNumber);
@@ -326,51 +283,28 @@ namespace TestCIMSADW
                 // null RetRecSet throws here.
                 foreach (ExpContactRec rec in recType.RetRecSet)
                 {
-                    string seq = rec.SEQ;
-                    string contactClass = rec.ContactClass;
-                    string department = rec.Department;
-                    string displayInGAL = rec.DisplayInGAL;
-                    string email = rec.Email;
-                    string employeeType = rec.EmployeeType;
-                    string expTime = rec.ExpirationDate;
-                    string fileDate = rec.FileDate;
-                    string fileLocationPath = rec.FileLocationPath;
-                    string first = rec.FirstName;
-                    string GEID = rec.GEID;
-                    string last = rec.LastName;
-                    string managerEmail = rec.ManagerAlertEMail;
-                    string managerPhone = rec.ManagerAlertPhone;
-                    string managerCeidRistId = rec.ManagerCeidRitsId;
-                    string newCpAccount = rec.newCPAccount;
-                    string ouName = rec.OUName;
-                    string phone = rec.Phone;
-                    string sourceDataKeyValue = rec.SourceDataKeyValue;
-                    string startDate = rec.StartDate;
-                    string transType = rec.TransType;
-                    string userType = rec.UserType;
-
-                    Console.WriteLine(i++ +"SEQ==" + seq);
-                    Console.WriteLine("ContactClass==" + contactClass);
-                    Console.WriteLine("Department==" + department);
-                    Console.WriteLine("DisplayInGAL==" + displayInGAL);
-                    Console.WriteLine("Email==" + email);
-                    Console.WriteLine("EmployeeType==" + employeeType);
-                    Console.WriteLine("expTime==" + expTime);
-                    Console.WriteLine("fileDate==" + fileDate);
-                    Console.WriteLine("FileLocationPath==" + fileLocationPath);
-                    Console.WriteLine("first==" + first);
-                    Console.WriteLine("GEID==" + GEID);
-                    Console.WriteLine("last==" + last);
-                    Console.WriteLine("managerEmail==" + managerEmail);
-                    Console.WriteLine("managerPhone==" + managerPhone);
-                    Console.WriteLine("managerCeidRistId==" + managerCeidRistId);
-                    Console.WriteLine("newCpAccount==" + newCpAccount);
-                    Console.WriteLine("ouName==" + ouName);
-                    Console.WriteLine("phone==" + phone);
-                    Console.WriteLine("sourceDataKeyValue==" + sourceDataKeyValue);
-                    Console.WriteLine("startDate==" + startDate);
-                    Console.WriteLine("transType==" + transType);
-                    Console.WriteLine("userType==" + userType);
+                    Console.WriteLine(i++ +"SEQ==" + rec.SEQ);
+                    Console.WriteLine("ContactClass==" + rec.ContactClass);
+                    Console.WriteLine("Department==" + rec.Department);
+                    Console.WriteLine("DisplayInGAL==" + rec.DisplayInGAL);
+                    Console.WriteLine("Email==" + rec.Email);
+                    Console.WriteLine("EmployeeType==" + rec.EmployeeType);
+                    Console.WriteLine("expTime==" + rec.ExpirationDate);
+                    Console.WriteLine("fileDate==" + rec.FileDate);
+                    Console.WriteLine("FileLocationPath==" + rec.FileLocationPath);
+                    Console.WriteLine("first==" + rec.FirstName);
+                    Console.WriteLine("GEID==" + rec.GEID);
+                    Console.WriteLine("last==" + rec.LastName);
+                    Console.WriteLine("managerEmail==" + rec.ManagerAlertEMail);
+                    Console.WriteLine("managerPhone==" + rec.ManagerAlertPhone);
+                    Console.WriteLine("managerCeidRistId==" + rec.ManagerCeidRitsId);
+                    Console.WriteLine("newCpAccount==" + rec.newCPAccount);
+                    Console.WriteLine("ouName==" + rec.OUName);
+                    Console.WriteLine("phone==" + rec.Phone);
+                    Console.WriteLine("sourceDataKeyValue==" + rec.SourceDataKeyValue);
+                    Console.WriteLine("startDate==" + rec.StartDate);
+                    Console.WriteLine("transType==" + rec.TransType);
+                    Console.WriteLine("userType==" + rec.UserType);
                 }
             }
 
@@ -385,8 +319,8 @@ namespace TestCIMSADW
             // All arguments are fixed test values, so repeated runs try to create the same
             // functional account.
             string password = "u10001@mail.example";
-            BRABEVIO_Bool_Type BRABEVIO_boolType = ws.CreateADFunctionalAccount("ExampleCorp", "FunctionalAccountTest", "Alex", "TestOU", "u10001", ref password);
-            Console.WriteLine("The Result is: " + BRABEVIO_boolType.retBoolean);
+            BRABEVIO_Bool_Type recType = ws.CreateADFunctionalAccount("ExampleCorp", "FunctionalAccountTest", "Alex", "TestOU", "u10001", ref password);
+            Console.WriteLine("The Result is: " + recType.retBoolean);
         }
 
 
@@ -394,41 +328,41 @@ namespace TestCIMSADW
         public void GetUserOU()
         {
             this.ws = new WSUser();
-            BRABEVIO_String_Type BRABEVIO_String = ws.GetUserOU("u10001");
-            Console.WriteLine("OU: " + BRABEVIO_String.RetString);
+            BRABEVIO_String_Type recType = ws.GetUserOU("u10001");
+            Console.WriteLine("OU: " + recType.RetString);
         }
 
         // GetUserOUByDomain
         public void GetUserOUByDomain()
         {
             this.ws = new WSUser();
-            BRABEVIO_String_Type BRABEVIO_String = ws.GetUserOUByDomain("u10001", "M014");
-            Console.WriteLine("OU: " + BRABEVIO_String.RetString);
+            BRABEVIO_String_Type recType = ws.GetUserOUByDomain("u10001", "M014");
+            Console.WriteLine("OU: " + recType.RetString);
         }
 
         // GetUserPropertiesByDomain
         public void GetUserPropertiesByDomain()
         {
             this.ws = new WSUser();
-            BRABEVIO_UserPropRec_Type BRABEVIO_UserPropRec_Type = ws.GetUserProperties(ws.FindUser("u10001", "M014", "1", "1").RetRecSet[0].Guid);
+            BRABEVIO_UserPropRec_Type recType = ws.GetUserProperties(ws.FindUser("u10001", "M014", "1", "1").RetRecSet[0].Guid);
             // RetRecSet is a single UserPropRec, not an array. A null record throws here, before
             // anything is printed.
-            Console.WriteLine("Swith to each value to see the results!!!" + BRABEVIO_UserPropRec_Type.RetRecSet.Created);
+            Console.WriteLine("Swith to each value to see the results!!!" + recType.RetRecSet.Created);
         }
 
         // IsSAMgr
         public void IsSAMgr()
         {
             this.ws = new WSUser();
-            BRABEVIO_Bool_Type BRABEVIO_Bool_Type = ws.IsSAMgr("u10002", "");
-            Console.WriteLine("Value: " + BRABEVIO_Bool_Type.retBoolean);
+            BRABEVIO_Bool_Type recType = ws.IsSAMgr("u10002", "");
+            Console.WriteLine("Value: " + recType.retBoolean);
         }
 
 
         //ADPassword
         public void ADPassword()
         {
-            int a = 1;
+            int running = 1;
             Console.WriteLine("[********    Test ADPassword********]");
 
             do
@@ -437,37 +371,37 @@ namespace TestCIMSADW
                 Console.WriteLine("2. Reset Password By Domain:");
                 Console.WriteLine("3. Reset Password SSO      :");
                 // Non-numeric input counts as 0. Any number other than 1 to 3 exits the loop.
-                int.TryParse(Console.ReadLine(), out int _select2);
-                switch (_select2)
+                int.TryParse(Console.ReadLine(), out int choice);
+                switch (choice)
                 {
                     case 1:
-                        this.GetResetPassword(_select2);
+                        this.GetResetPassword(choice);
                         break;
                     case 2:
-                        this.GetResetPassword(_select2);
+                        this.GetResetPassword(choice);
                         break;
                     case 3:
-                        this.GetResetPassword(_select2);
+                        this.GetResetPassword(choice);
                         break;
                     default:
-                        a = 0;
+                        running = 0;
                         break;
                 }
-            } while (a == 1);
+            } while (running == 1);
         }
 
         /// <summary>
         /// Dispatches one password reset variant. Cases 1 and 3 use a fixed account, and case 2
         /// prompts for the account and domain.
         /// </summary>
-        public void GetResetPassword(int _case)
+        public void GetResetPassword(int choice)
         {
 
            
             this.ws = new WSUser();
             string password = "";
             string userDn = "";
-            switch (_case)
+            switch (choice)
             {
                  //  ResetPassword
                 case 1:
@@ -476,10 +410,10 @@ namespace TestCIMSADW
                     break;
                 // ResetPasswordByDomain
                 case 2:
-                    string userId1 = ConsoleEx.ReadLine("Please Input Sam account name:");
+                    string userId = ConsoleEx.ReadLine("Please Input Sam account name:");
                     string userDomain = ConsoleEx.ReadLine("Please Input Domain name:");
-                    BRABEVIO_Bool_Type recTyple2 = ws.ResetPasswordByDomain(userId1, userDomain, ref password, "", "", "", 0);
-                    Console.WriteLine("Value:" + recTyple2.retBoolean + "  " + recTyple2.retDescription);
+                    BRABEVIO_Bool_Type recType2 = ws.ResetPasswordByDomain(userId, userDomain, ref password, "", "", "", 0);
+                    Console.WriteLine("Value:" + recType2.retBoolean + "  " + recType2.retDescription);
                     break;
                 // resetPasswordSSO       
                 case 3:
